@@ -3,6 +3,37 @@
 namespace Wayer1.My
 {
 
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal partial class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
+    {
+        [global::System.STAThread()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static void Main(string[] Args)
+        {
+            global::Wayer1.My.MyProject.Application.Run(Args);
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public MyApplication()
+        {
+            SaveMySettingsOnExit = true;
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        protected override void OnCreateMainForm()
+        {
+            MainForm = global::Wayer1.My.MyProject.Forms.Form1;
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal partial class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
+    {
+    }
+
     [global::Microsoft.VisualBasic.CompilerServices.StandardModule()]
     [global::Microsoft.VisualBasic.HideModuleName()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
@@ -312,5 +343,20 @@ namespace Wayer1.My
         }
 
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+    }
+
+    [global::Microsoft.VisualBasic.HideModuleName()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty
+    {
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::Wayer1.My.MySettings Settings
+        {
+            get
+            {
+                return global::Wayer1.My.MySettings.Default;
+            }
+        }
     }
 }
