@@ -100,16 +100,16 @@ namespace Wayer1
             [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var wayerDobW = new global::System.ComponentModel.DoWorkEventHandler(Wayer_DoWork);
+                var Wayer_DoWorkW = new global::System.ComponentModel.DoWorkEventHandler(Wayer_DoWork);
                 if (_Wayer is object)
                 {
-                    _Wayer.DoWork -= wayerDobW;
+                    _Wayer.DoWork -= Wayer_DoWorkW;
                 }
 
                 _Wayer = value;
                 if (_Wayer is object)
                 {
-                    _Wayer.DoWork += wayerDobW;
+                    _Wayer.DoWork += Wayer_DoWorkW;
                 }
             }
         }
