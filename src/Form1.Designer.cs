@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 #pragma warning disable CS1591
 
 namespace Wayer1
@@ -56,7 +54,7 @@ namespace Wayer1
             // 
             Wayer1.AutoSize = true;
             Wayer1.BackColor = global::System.Drawing.SystemColors.ButtonShadow;
-            Wayer1.Font = new global::System.Drawing.Font("MS Gothic", 72.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Wayer1.Font = new global::System.Drawing.Font("MS Gothic", 72.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Wayer1.Location = new global::System.Drawing.Point(12, 9);
             Wayer1.Name = "Wayer1";
             Wayer1.Size = new global::System.Drawing.Size(287, 97);
@@ -75,7 +73,7 @@ namespace Wayer1
             LinkLabel1.TabIndex = 1;
             LinkLabel1.TabStop = true;
             LinkLabel1.Text = "Wayer, How to.";
-            LinkLabel1.VisitedLinkColor = global::System.Drawing.Color.FromArgb(Conversions.ToInteger(Conversions.ToByte("192")), Conversions.ToInteger(Conversions.ToByte("192")), Conversions.ToInteger(Conversions.ToByte("255")));
+            LinkLabel1.VisitedLinkColor = global::System.Drawing.Color.FromArgb(192, 192, 255);
             AutoScaleDimensions = new global::System.Drawing.SizeF(6.0f, 13.0f);
             AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new global::System.Drawing.Size(315, 119);

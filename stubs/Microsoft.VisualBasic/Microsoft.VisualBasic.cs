@@ -1,6 +1,6 @@
 // Stand-in for the Visual Basic runtime (Microsoft.VisualBasic.dll), which Debian's Mono does not ship.
 // It holds only the members Wayer calls: the My application model's start and shutdown, the
-// conversions and resource messages of the generated code, and the attributes it carries.
+// resource messages of the generated code, and the attributes it carries.
 
 namespace Microsoft.VisualBasic
 {
@@ -28,19 +28,6 @@ namespace Microsoft.VisualBasic.CompilerServices
     [global::System.AttributeUsage(global::System.AttributeTargets.Class)]
     public sealed class DesignerGeneratedAttribute : global::System.Attribute
     {
-    }
-
-    public static class Conversions
-    {
-        public static byte ToByte(string Value)
-        {
-            return global::System.Convert.ToByte(Value, global::System.Globalization.CultureInfo.CurrentCulture);
-        }
-
-        public static int ToInteger(object Value)
-        {
-            return global::System.Convert.ToInt32(Value, global::System.Globalization.CultureInfo.CurrentCulture);
-        }
     }
 
     public static class ProjectData
