@@ -124,7 +124,7 @@ namespace Wayer1.My
                     {
                         if (m_FormBeingCreated.ContainsKey(typeof(T)))
                         {
-                            throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate", new string[0]));
+                            throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate"));
                         }
                     }
                     else
@@ -139,8 +139,7 @@ namespace Wayer1.My
                     }
                     catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException is object)
                     {
-                        string projectError = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-                        throw new global::System.InvalidOperationException(projectError, ex.InnerException);
+                        throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
                     finally
                     {
